@@ -101,8 +101,8 @@ namespace PasswordGen {
                 FieldValidated[3] && FieldValidated[4];
             btnAdd.Enabled = bValidate;
             btnDelete.Enabled = bSelect;
-            btnModify.Enabled = !bValidate ? false : (!bSelect ? false : bDiff);
-            btnRevert.Enabled = !bSelect ? false : bDiff;
+            btnModify.Enabled = bValidate && bSelect && bDiff;
+            btnRevert.Enabled = bSelect && bDiff;
         }
         private void UpdateGenPWD() {
             if (FieldValidated[0] && FieldValidated[1] && FieldValidated[2] &&
@@ -192,8 +192,7 @@ namespace PasswordGen {
                 url = "http://" + url;
             }
             Uri realURI;
-            bool rst = Uri.TryCreate(url, UriKind.Absolute, out realURI);
-            return rst;
+            return Uri.TryCreate(url, UriKind.Absolute, out realURI);
         }
         private void tbSite_TextChanged(object sender, EventArgs e) {
             if (tbSite.Text.Trim() == string.Empty) {
